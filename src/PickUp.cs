@@ -28,7 +28,7 @@ public class PickUp : MonoBehaviour
     {
         // Spins about the diagonal between local up and right; deltaTime makes RotationSpeed
         // degrees per second, and the minus sign reverses the direction.
-        pickUp.transform.Rotate((pickUp.transform.up + pickUp.transform.right) / 2f, -Time.deltaTime * RotationSpeed);
+        pickUp.transform.Rotate((pickUp.transform.up + pickUp.transform.right) / 2f, -Time.deltaTime * RotationSpeed, Space.World);
     }
 
     void OnTriggerEnter(Collider other)

@@ -46,8 +46,10 @@ public class Animator : Component
 public class Transform
 {
     public Vector3 position, up = Vector3.UnitY, right = Vector3.UnitX;
-    public void Rotate(Vector3 axis, float angle) => Debug.Log("Rotate " + angle + " about " + axis);
+    public void Rotate(Vector3 axis, float angle, Space space) => Debug.Log("Rotate " + angle + " about " + axis + " " + space);
 }
+
+public enum Space { World }
 
 public struct Quaternion
 {
